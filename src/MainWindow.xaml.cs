@@ -1,7 +1,6 @@
 using System.IO;
 using System.Windows;
 using System.Windows.Media;
-using System.Windows.Media.Animation;
 using System.Diagnostics;
 using System.Windows.Controls;
 
