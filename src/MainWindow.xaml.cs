@@ -21,7 +21,7 @@ namespace Reddit_Request_20
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            Button but = (Button)(sender);
+            Button but = (Button)sender;
             if(isCounting)
             {
                 sw.Stop();
