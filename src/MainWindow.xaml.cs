@@ -37,12 +37,12 @@ namespace Reddit_Request_20
                     note = string.Format(" - {0}", noteWindow.noteTB.Text);
                 }
                 // The relative path resolves against the current working directory.
-                StreamWriter sr = File.AppendText("TimeLog.txt");
+                StreamWriter writer = File.AppendText("TimeLog.txt");
                 // Seconds pad to three digits and milliseconds to four, so 5.042 s logs as
                 // "005:0042" and 125.3 s as "125:0300".
-                sr.WriteLine(string.Format("{0:000}:{1:0000}{2}", (int)sw.Elapsed.TotalSeconds, sw.Elapsed.Milliseconds, note));
-                sr.Flush();
-                sr.Dispose();
+                writer.WriteLine(string.Format("{0:000}:{1:0000}{2}", (int)sw.Elapsed.TotalSeconds, sw.Elapsed.Milliseconds, note));
+                writer.Flush();
+                writer.Dispose();
                 isCounting = false;
             }
             else
